@@ -1,0 +1,11 @@
+namespace Models.Base
+{
+    public enum RegistrationStatus
+    {
+        NotRegistered = -1
+        ,
+        WaitingList = 0
+        ,
+        Basic = 1
+    }
+}

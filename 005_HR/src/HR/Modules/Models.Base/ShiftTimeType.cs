@@ -1,0 +1,9 @@
+namespace Models.Base
+{
+    public enum ShiftTimeType
+    {
+        Fixed = 1
+        ,
+        Flexible = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models.Base
+{
+    public enum EmailTemplateKind
+    {
+        Day = 1,
+        Month = 2
+    }
+}

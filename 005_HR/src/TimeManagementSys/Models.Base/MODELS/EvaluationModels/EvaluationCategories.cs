@@ -1,0 +1,9 @@
+namespace Models.Base
+{
+    public enum EvaluationCategories
+    {
+        Kpi = 1,
+        Competency = 2,
+        All = 3
+    }
+}

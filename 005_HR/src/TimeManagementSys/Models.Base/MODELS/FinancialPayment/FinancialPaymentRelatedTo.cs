@@ -1,0 +1,8 @@
+namespace Models.Base
+{
+    public enum FinancialPaymentRelatedTo
+    {
+        FinancialPaymentForEmployees = 1,
+        FinancialPaymentForHr
+    }
+}

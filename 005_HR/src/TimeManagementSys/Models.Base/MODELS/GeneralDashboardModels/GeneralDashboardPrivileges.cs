@@ -1,0 +1,7 @@
+namespace Models.Base
+{
+    public enum GeneralDashboardPrivileges
+    {
+        GeneralDashboard = 1380
+    }
+}

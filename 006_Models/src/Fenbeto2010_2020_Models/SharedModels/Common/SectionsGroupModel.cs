@@ -1,0 +1,16 @@
+using Models.Base;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Models.Common
+{
+	public class SectionsGroupModel
+	{
+		public int SectionGroupCode { get; set; }
+		public string Name { get; set; }
+		public string Arabic_Name { get; set; }
+		public bool? Closed { get; set; }
+		public DateTime? MDT { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Models.Common
+{
+    public class AlertNotification
+    {
+        public bool AlertExpireDelegateSeen;
+    }
+}

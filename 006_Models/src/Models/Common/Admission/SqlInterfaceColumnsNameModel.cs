@@ -1,0 +1,10 @@
+namespace Models.Common
+{
+   public class SqlInterfaceColumnsNameModel
+    {
+        public string ColumnsNameID { get; set; }
+
+        public string ColumnsName{ get; set; }
+
+    }
+}

@@ -1,0 +1,31 @@
+using Models.Personal.Resources;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Models.Personal
+{
+    public class PenaltyCategoriesModel
+    {
+        public int? PenaltyCategoryCode { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        public string Name { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        public string Arabic_Name { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "SerialLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "SerialRequiredLabel")]
+        public string PenaltyCategoriesSerial { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "ClosedLabel")]
+        public bool Closed { get; set; }
+
+        public DateTime? MDT { get; set; }
+
+    }
+}

@@ -1,0 +1,21 @@
+using Models.Base;
+using System.ComponentModel.DataAnnotations;
+using Models.Personal.Resources;
+
+namespace Models.Personal
+{
+    public class RestaurantModel : IAuditModel
+    {
+        public int? RestaurantCode { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameExceededMaxLength250")]
+        public string Name { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength250")]
+        public string Arabic_Name { get; set; }
+    }
+}

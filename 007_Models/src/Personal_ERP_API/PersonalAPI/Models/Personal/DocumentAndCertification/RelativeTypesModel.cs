@@ -1,0 +1,30 @@
+using Models.Personal.Resources;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Web;
+
+namespace Models.Personal
+{
+    public class RelativeTypesModel
+    {
+        public int? RelativeTypeCode { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "SerialLabel")]
+        public string Serial { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        public string Name { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(PersonalCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        public string Arabic_Name { get; set; }
+
+        [Display(ResourceType = typeof(PersonalCommonRes), Name = "IsClosedLabel")]
+        public bool Closed { get; set; }
+
+        public DateTime? MDT { get; set; }
+    }
+}
