@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Models.Base;
-using Resources = Models.BasicData.Resources;
 
 namespace Models.Common
 {

@@ -1,0 +1,9 @@
+namespace Models.Base
+{
+    public class LookupModel
+    {
+        public int LookupCode { get; set; }
+
+        public string LookupName { get; set; }
+    }
+}

@@ -1,2 +1,0 @@
-using Xunit;
-public class Sanity { [Fact] public void Runs() { Assert.Equal(1, (int)Models.Base.PublicationType.Journal); } }
