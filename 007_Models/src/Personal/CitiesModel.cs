@@ -1,4 +1,3 @@
-using Models.Personal.BasicData.Time;
 using Models.Personal.Resources;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using CommonResourceCode = Models.Common.Resources.CommonRes;
+using CommonResourceCode = Models.Base.Resources.CommonRes;
 
 namespace Models.Personal
 {

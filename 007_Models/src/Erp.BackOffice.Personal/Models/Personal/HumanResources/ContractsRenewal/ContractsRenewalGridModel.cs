@@ -1,4 +1,4 @@
-using CommonResourceCode = Models.Common.Resources.CommonRes;
+using CommonResourceCode = Models.Base.Resources.CommonRes;
 using PersonalResource = Models.Personal.Resources.Funcations.HumanResource.ContractsRenewalRes;
 namespace Models.Personal
 {

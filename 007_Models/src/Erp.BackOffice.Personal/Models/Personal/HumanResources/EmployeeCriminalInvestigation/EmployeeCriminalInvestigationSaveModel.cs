@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Models.Base;
-using CommonResourceCode = Models.Common.Resources.CommonRes;
+using CommonResourceCode = Models.Base.Resources.CommonRes;
 using EmployeeResource = Models.Personal.Resources.EmployeeRes;
 using PersonalResource = Models.Personal.Resources.Funcations.HumanResource.EmployeeHealthIDCardRes;
 using PersonalCommonResource = Models.Personal.Resources.PersonalCommonRes;

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using CommonResourceCode = Models.Common.Resources.CommonRes;
+using CommonResourceCode = Models.Base.Resources.CommonRes;
 using PersonalResource = Models.Personal.Resources.Personal.EmployeeResignationRes;
 namespace Models.Personal
 {
