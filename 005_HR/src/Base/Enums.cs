@@ -486,7 +486,9 @@ namespace Models.Base
     public enum WhatsAppNotificationSettings
     {
         Default = 99,
-        Valreza = 100
+        Valreza = 100,
+        UltraMsgService = Default,
+        ValrezaService = Valreza
 
     }
     public enum WorkFlowCategory

@@ -21,7 +21,7 @@ namespace ElleRel.Helper
             {
                 case "H":
 
-                    dateTimeFormatInfo.Calendar = new HijriCalendar();
+                    dateTimeFormatInfo.Calendar = Array.Find(new CultureInfo(culture).OptionalCalendars, c => c is HijriCalendar) ?? new UmAlQuraCalendar();
                     break;
 
                 case "G":
