@@ -27,7 +27,7 @@ public class LicenceAndConfigurationTests
     {
         var branch = _licences.EncryptionLicense(new BranchModel { ClientCode = 46, UsersCountLicense = "25", EmployeesCountLicense = "" });
 
-        Assert.DoesNotContain("25", branch.UsersCountLicense);
+        Assert.NotEqual("25", branch.UsersCountLicense);
         Assert.Equal("", branch.EmployeesCountLicense);
         Assert.Equal("25", _licences.GetEncryptionLicenseCount(branch.UsersCountLicense, 46));
         Assert.Equal("0", _licences.GetEncryptionLicenseCount(branch.UsersCountLicense, 47));

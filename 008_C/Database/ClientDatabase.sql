@@ -34,7 +34,7 @@ CREATE TABLE [dbo].[Clients](
     [SkinRecruitmentOnline] [nvarchar](50) NULL,
     [HasWhatsAppService] [nvarchar](10) NULL,
     CONSTRAINT [PK_Clients] PRIMARY KEY CLUSTERED ([ClientCode] ASC)
-)
+);
 
 CREATE TABLE [dbo].[Branches](
     [BranchId] [int] IDENTITY(1,1) NOT NULL,
@@ -59,13 +59,13 @@ CREATE TABLE [dbo].[Branches](
     [InventoryBranchCountLicense] [nvarchar](max) NULL,
     [InventoryBranchCountAboveLicense] [nvarchar](max) NULL,
     CONSTRAINT [PK_Branches] PRIMARY KEY CLUSTERED ([BranchId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[AppSettings](
     [AppSettingId] [int] NOT NULL,
     [KeySetting] [nvarchar](100) NOT NULL,
     CONSTRAINT [PK_AppSettings] PRIMARY KEY CLUSTERED ([AppSettingId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[AppSettingsBranches](
     [AppSettingBranchId] [int] IDENTITY(1,1) NOT NULL,
@@ -73,13 +73,13 @@ CREATE TABLE [dbo].[AppSettingsBranches](
     [BranchId] [int] NOT NULL,
     [ValueSetting] [nvarchar](max) NULL,
     CONSTRAINT [PK_AppSettingsBranches] PRIMARY KEY CLUSTERED ([AppSettingBranchId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[APIs](
     [ApiId] [int] NOT NULL,
     [ApiName] [nvarchar](150) NOT NULL,
     CONSTRAINT [PK_APIs] PRIMARY KEY CLUSTERED ([ApiId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[ClientsApis](
     [ClientApiId] [int] IDENTITY(1,1) NOT NULL,
@@ -87,14 +87,14 @@ CREATE TABLE [dbo].[ClientsApis](
     [ApiId] [int] NOT NULL,
     [ApiUrl] [nvarchar](500) NULL,
     CONSTRAINT [PK_ClientsApis] PRIMARY KEY CLUSTERED ([ClientApiId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[AppModule](
     [AppModuleCode] [int] NOT NULL,
     [Name] [nvarchar](150) NULL,
     [Arabic_Name] [nvarchar](150) NULL,
     CONSTRAINT [PK_AppModule] PRIMARY KEY CLUSTERED ([AppModuleCode] ASC)
-)
+);
 
 CREATE TABLE [dbo].[AppModuleClient](
     [AppModuleClientId] [int] IDENTITY(1,1) NOT NULL,
@@ -103,7 +103,7 @@ CREATE TABLE [dbo].[AppModuleClient](
     [IsLicensed] [bit] NOT NULL,
     [LicenseNumber] [nvarchar](max) NULL,
     CONSTRAINT [PK_AppModuleClient] PRIMARY KEY CLUSTERED ([AppModuleClientId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[AppModuleBranch](
     [AppModuleBranchId] [int] IDENTITY(1,1) NOT NULL,
@@ -112,7 +112,7 @@ CREATE TABLE [dbo].[AppModuleBranch](
     [IsLicensed] [bit] NOT NULL,
     [LicenseNumber] [nvarchar](max) NULL,
     CONSTRAINT [PK_AppModuleBranch] PRIMARY KEY CLUSTERED ([AppModuleBranchId] ASC)
-)
+);
 
 CREATE TABLE [dbo].[ClientSecurityUser](
     [ClientUserCode] [int] NOT NULL,
@@ -120,5 +120,5 @@ CREATE TABLE [dbo].[ClientSecurityUser](
     [UserName] [nvarchar](50) NOT NULL,
     [DefaultBranchId] [int] NULL,
     CONSTRAINT [PK_ClientSecurityUser] PRIMARY KEY CLUSTERED ([ClientUserCode] ASC)
-)
+);
 GO

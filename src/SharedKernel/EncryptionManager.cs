@@ -31,6 +31,8 @@ namespace SharedKernel
 
         public static string Decrypt(string cipherText)
         {
+            if (string.IsNullOrEmpty(cipherText))
+                return cipherText;
             var bytes = Convert.FromBase64String(cipherText);
             using (var aes = CreateAes())
             {

@@ -40,7 +40,7 @@ namespace System.Data.SqlClient
 
         private static string RewriteCreateTable(string text)
         {
-            return Regex.Replace(text, @"\bCREATE\s+TABLE\b.*?(?=\bCREATE\s+TABLE\b|$)", m => RewriteTable(m.Value), Options | RegexOptions.Singleline);
+            return Regex.Replace(text, @"\bCREATE\s+TABLE\b[^;]*", m => RewriteTable(m.Value), Options);
         }
 
         private static string RewriteTable(string text)
@@ -56,9 +56,7 @@ namespace System.Data.SqlClient
             }
             text = Regex.Replace(text, @"\b(NON)?CLUSTERED\b", "", Options);
             text = Regex.Replace(text, @"\bWITH\s*\([^)]*\)", "", Options);
-            text = Regex.Replace(text, @"\b(TEXTIMAGE_)?ON\s+\[PRIMARY\]", "", Options).TrimEnd();
-            // T-SQL needs no ';' between statements; SQLite does.
-            return text.EndsWith(";") ? text : text + ";\n";
+            return Regex.Replace(text, @"\b(TEXTIMAGE_)?ON\s+\[PRIMARY\]", "", Options);
         }
 
         private static readonly Regex Call = new Regex(@"\b(dbo\.f_split|CONVERT|DATEADD|LEN|MONTH|DAY|YEAR|SUBSTRING|ISNULL|GETDATE|SCOPE_IDENTITY)\s*\(", Options);

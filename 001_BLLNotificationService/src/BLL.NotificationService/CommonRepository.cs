@@ -13,6 +13,9 @@ using System.Linq;
 using System.Net.Mail;
 using System.Security.Claims;
 using System.Threading.Tasks;
+using EmployeeModel = Models.Personal.EmployeeModel;
+using SectionModel = Models.Common.SectionModel;
+using EncryptAndDecrypt = SharedKernel.EncryptionManager;
 
 
 

@@ -26,6 +26,9 @@ using System.IO;
 using PdfDocument = Spire.Pdf.PdfDocument;
 using RazorEngine;
 using RazorEngine.Templating;
+using MailTemplateTypes = Models.Base.EmailTemplateCodes;
+using TemplateTypeNotificationTimming = Models.Base.EmailTemplateNotificationTimingTypes;
+using EmailReceiverTypes = Models.Base.RecieverTypes;
 
 namespace BLL.NotificationService
 {
@@ -577,7 +580,7 @@ namespace BLL.NotificationService
                             var errorReason = string.Empty;
                             sendSuccessByEmail = commonRepository.SendMailWithEmbeddedImagesAsync(toAddresses, bccAddresses, ccAddresses, null, emailTemplateType.NotificationTemplate.Select(a => a.Subject).FirstOrDefault(), bodyBuilder, ImagePath, emailTemplateType.SenderUserName, emailTemplateType.SenderFrom,
                                                                                       emailTemplateType.SenderPassword, emailTemplateType.SenderName,
-                                                                                      emailTemplateType.SenderPort.ToString(), emailTemplateType.SenderHostName, ReportPath, emailTemplateType.EnableSsl, emailTemplateType.NotificationTemplateTypeCode, 0, out errorReason);
+                                                                                      emailTemplateType.SenderPort.ToString(), emailTemplateType.SenderHostName, ReportPath, emailTemplateType.EnableSsl, emailTemplateType.NotificationTemplateTypeCode, 0, ref errorReason);
 
                             if (!sendSuccessByEmail)
                                 AddNotificationFlagError(0, emailTemplateType.NotificationTemplateTypeCode, 0, sendSuccessByEmail, sendWhatsApp, sendFirebaseNotif, errorReason);
@@ -1016,7 +1019,7 @@ namespace BLL.NotificationService
                                 var errorReason = string.Empty;
                                 sendSuccessByEmail = commonRepository.SendMailWithEmbeddedImagesAsync(toAddresses, bccAddresses, ccAddresses, attachments, emailTemplateType.NotificationTemplate.Select(a => a.Subject).FirstOrDefault(), bodyBuilder, ImagePath, emailTemplateType.SenderUserName, emailTemplateType.SenderFrom,
                                                                                               emailTemplateType.SenderPassword, emailTemplateType.SenderName,
-                                                                                              emailTemplateType.SenderPort.ToString(), emailTemplateType.SenderHostName, ReportPath, emailTemplateType.EnableSsl, emailTemplateType.NotificationTemplateTypeCode, empCode, out errorReason);
+                                                                                              emailTemplateType.SenderPort.ToString(), emailTemplateType.SenderHostName, ReportPath, emailTemplateType.EnableSsl, emailTemplateType.NotificationTemplateTypeCode, empCode, ref errorReason);
 
                                 if (!sendSuccessByEmail)
                                     AddNotificationFlagError(empCode, emailTemplateType.NotificationTemplateTypeCode, notificationKind, sendSuccessByEmail, sendWhatsApp, sendFirebaseNotif, errorReason);
@@ -1154,7 +1157,7 @@ namespace BLL.NotificationService
                 case ((int)EmailTemplateTypes.EmployeeCriminalInvestigation): return (int)MailTemplateTypes.EmployeeCriminalInvestigation;
                 case ((int)EmailTemplateTypes.WorkPermission): return (int)MailTemplateTypes.WorkPermission;
                 case ((int)EmailTemplateTypes.Residence): return (int)MailTemplateTypes.Residence;
-                case ((int)EmailTemplateTypes.Retirement): return (int)MailTemplateTypes.Retirement;
+                case ((int)EmailTemplateTypes.Retirement): return (int)MailTemplateTypes.RetirementService;
                 case ((int)EmailTemplateTypes.AnniversaryEmployeeJoinFacility): return (int)MailTemplateTypes.AnniversaryEmployeeJoinFacility;
                 case ((int)EmailTemplateTypes.Salaryapproval): return (int)MailTemplateTypes.Salaryapproval;
                 default:

@@ -7,6 +7,7 @@ namespace Models.Base
     {
        To = 1,
        CC = 2,
-       BCC = 3
+       BCC = 3,
+       Bcc = BCC
     }
 }

@@ -9,6 +9,8 @@ namespace Models.Base
         [Display(Name = "بعد الحدث")]
         AfterEvent = 5,
         [Display(Name = "وقت الحدث")]
-        TimeOfEvent = 6
+        TimeOfEvent = 6,
+        NumberOfDaysBeforeEvent = BeforeEvent,
+        NumberOfDaysAfterEvent = AfterEvent
     }
 }

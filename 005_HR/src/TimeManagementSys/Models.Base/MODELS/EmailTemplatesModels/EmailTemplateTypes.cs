@@ -30,5 +30,15 @@ namespace Models.Base
         AnniversaryEmployeeJoinFacility = 26,
         VactionDue = 27,
         SalaryApproval = 28,
+
+        // The names that the notification service gives these kinds.
+        MissingSignIn = MissingSighnIn,
+        MissingSignOut = MissingSighnOut,
+        ComeLate = LateCome,
+        ExpiredProbation = ExpiredProbationPeriod,
+        DepartmentalChange = DepartmentalChanges,
+        ContractRenewal = ContractExpiration,
+        Payslip = PaySlip,
+        Salaryapproval = SalaryApproval,
     }
 }
