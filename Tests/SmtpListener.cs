@@ -86,7 +86,7 @@ internal sealed class SmtpListener : IDisposable
         {
             get
             {
-                var part = Regex.Match(Data, @"Content-Type: text/html[^\n]*\n(?:[^\n]+\n)*?Content-Transfer-Encoding: (\S+)\s*\n(?:[^\n]+\n)*\r?\n(.*?)(\r?\n--|$)", RegexOptions.Singleline);
+                var part = Regex.Match(Data, @"Content-Type: text/html[^\n]*\n(?:[\w-]+:[^\n]*\n)*?Content-Transfer-Encoding: (\S+)[^\n]*\n(?:[\w-]+:[^\n]*\n)*\n(.*?)(\n--|$)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
                 var content = part.Groups[2].Value;
                 if (part.Groups[1].Value.Equals("base64", StringComparison.OrdinalIgnoreCase))
                     return Encoding.UTF8.GetString(Convert.FromBase64String(Regex.Replace(content, @"\s", "")));

@@ -108,7 +108,7 @@ namespace BLL.NotificationService
 
                 }
                 if (userType == (int)Lookups.UserType.Utility)
-                    return db.Query<EmployeeModel>("SELECT Arabic_Name,EMail2,Mobile  from EmployeesExtend as empExtend inner join Employees as emp on empExtend.EmployeeExtendCode=emp.EmployeeCode where EmployeeExtendCode=@code and  LEN(EMail2)>0  ", new { code = empVal }).FirstOrDefault();
+                    return db.Query<EmployeeModel>("SELECT Arabic_Name,EMail2 AS EMail,Mobile  from EmployeesExtend as empExtend inner join Employees as emp on empExtend.EmployeeExtendCode=emp.EmployeeCode where EmployeeExtendCode=@code and  LEN(EMail2)>0  ", new { code = empVal }).FirstOrDefault();
 
                 return db.Query<EmployeeModel>("SELECT Arabic_Name,EMail,Mobile,EmployeeCode  from Employees where EmployeeCode=@code and  LEN(EMail)>0  ", new { code = empVal }).FirstOrDefault();
 

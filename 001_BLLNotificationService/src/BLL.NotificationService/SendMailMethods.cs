@@ -46,6 +46,9 @@ namespace BLL.NotificationService
                         body += "<img src=\"cid:BirthDayCard\" />";
                     }
 
+                    // A plain text body beside the HTML view, so that the images go with the view as related parts.
+                    message.Body = WebUtility.HtmlDecode(Regex.Replace(body, "<[^>]*>", string.Empty));
+                    message.BodyEncoding = Encoding.UTF8;
                     var view = AlternateView.CreateAlternateViewFromString(body, Encoding.UTF8, MediaTypeNames.Text.Html);
                     images.ForEach(view.LinkedResources.Add);
                     message.AlternateViews.Add(view);
