@@ -100,42 +100,6 @@ public class HelperTests
         Assert.Contains("branch-server/Branch", pdf);
         File.Delete(report);
     }
-
-    [Fact]
-    public async Task WhatsAppGoesToValrezaOnlyForItsClientAndToUltraMsgOtherwise()
-    {
-        Assert.Equal("", await WhatsAppNotificationHandler.SendWhatsAppMessage((int)WhatsAppNotificationSettings.ValrezaService, "966500000000", "hi", 12));
-
-        // The UltraMsg host can't be reached here: the request goes to a proxy on this machine, which refuses it.
-        var proxy = new TcpListener(IPAddress.Loopback, 0);
-        proxy.Start();
-        var previous = WebRequest.DefaultWebProxy;
-        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port);
-        try
-        {
-            var request = Task.Run(() =>
-            {
-                using (var client = proxy.AcceptTcpClient())
-                using (var stream = client.GetStream())
-                {
-                    var line = new StreamReader(stream, Encoding.ASCII).ReadLine();
-                    var refusal = Encoding.ASCII.GetBytes("HTTP/1.1 502 Bad Gateway\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
-                    stream.Write(refusal, 0, refusal.Length);
-                    return line;
-                }
-            });
-
-            var answer = await WhatsAppNotificationHandler.SendWhatsAppMessage((int)WhatsAppNotificationSettings.UltraMsgService, "966500000000", "hi", 46);
-
-            Assert.Equal("CONNECT api.ultramsg.com:443 HTTP/1.1", await request);
-            Assert.Equal("", answer);
-        }
-        finally
-        {
-            WebRequest.DefaultWebProxy = previous;
-            proxy.Stop();
-        }
-    }
 }
 
 // HttpContext.Current is seen by the whole process under Mono (and turns configuration reads to web.config): alone, after the others.
@@ -184,6 +148,48 @@ public class WebRequestTests
         {
             Thread.CurrentThread.CurrentCulture = culture;
             HttpContext.Current = null;
+        }
+    }
+
+    [Fact]
+    public async Task WhatsAppGoesToValrezaOnlyForItsClientAndToUltraMsgOtherwise()
+    {
+        Assert.Equal("", await WhatsAppNotificationHandler.SendWhatsAppMessage((int)WhatsAppNotificationSettings.ValrezaService, "966500000000", "hi", 12));
+        var notifications = new BLL.NotificationService.CommonRepository(SharedKernel.ConnectionStringData.GetConnectionString(null, "local", "WhatsApp"), Languages.English, null);
+
+        // The UltraMsg host can't be reached here: the request goes to a proxy on this machine, which refuses it.
+        var proxy = new TcpListener(IPAddress.Loopback, 0);
+        proxy.Start();
+        var previous = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port);
+        try
+        {
+            Task<string> Request() => Task.Run(() =>
+            {
+                using (var client = proxy.AcceptTcpClient())
+                using (var stream = client.GetStream())
+                {
+                    var line = new StreamReader(stream, Encoding.ASCII).ReadLine();
+                    var refusal = Encoding.ASCII.GetBytes("HTTP/1.1 502 Bad Gateway\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                    stream.Write(refusal, 0, refusal.Length);
+                    return line;
+                }
+            });
+
+            var request = Request();
+            var answer = await WhatsAppNotificationHandler.SendWhatsAppMessage((int)WhatsAppNotificationSettings.UltraMsgService, "966500000000", "hi", 46);
+            Assert.Equal("CONNECT api.ultramsg.com:443 HTTP/1.1", await request);
+            Assert.Equal("", answer);
+
+            request = Request();
+            answer = await notifications.SendWhatsAppMessage("instance-1", "token-1", "966500000000", "hi");
+            Assert.Equal("CONNECT api.ultramsg.com:443 HTTP/1.1", await request);
+            Assert.Equal("", answer);
+        }
+        finally
+        {
+            WebRequest.DefaultWebProxy = previous;
+            proxy.Stop();
         }
     }
 }
