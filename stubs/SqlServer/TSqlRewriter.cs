@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: rewrites the T-SQL forms that this product sends into SQLite's dialect.
-// String literals are set aside first, so that nothing inside them is rewritten.
+// String literals are set aside first, so that nothing inside them is rewritten; comments are dropped.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -17,8 +17,10 @@ namespace System.Data.SqlClient
         public static string ToSqlite(string sql)
         {
             var literals = new List<string>();
-            var text = Regex.Replace(sql, @"N?('(?:[^']|'')*')", m =>
+            var text = Regex.Replace(sql, @"N?('(?:[^']|'')*')|--[^\r\n]*", m =>
             {
+                if (!m.Groups[1].Success)
+                    return string.Empty; // a comment
                 literals.Add(m.Groups[1].Value);
                 return "\u0002" + (literals.Count - 1) + "\u0003";
             });

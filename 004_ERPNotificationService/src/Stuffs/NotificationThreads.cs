@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.ServiceProcess;
 using System.Threading.Tasks;
+using NotificationTypes = Models.Base.EmailTemplateTypes;
 
 namespace ERPNotificationService
 {
