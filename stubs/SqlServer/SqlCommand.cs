@@ -103,20 +103,8 @@ namespace System.Data.SqlClient
                     return DBNull.Value;
                 case DateTime date:
                     return date.ToString(TSqlRewriter.DateFormat, CultureInfo.InvariantCulture);
-                case DateTimeOffset date:
-                    return date.DateTime.ToString(TSqlRewriter.DateFormat, CultureInfo.InvariantCulture);
-                case TimeSpan time:
-                    return time.ToString(@"hh\:mm\:ss", CultureInfo.InvariantCulture);
                 case bool flag:
                     return flag ? 1 : 0;
-                case decimal number:
-                    return (double)number;
-                case Guid guid:
-                    return guid.ToString();
-                case char character:
-                    return character.ToString();
-                case Enum enumeration:
-                    return Convert.ToInt64(enumeration, CultureInfo.InvariantCulture);
                 default:
                     return value;
             }

@@ -61,7 +61,7 @@ namespace System.Data.SqlClient
             return Regex.Replace(text, @"\b(TEXTIMAGE_)?ON\s+\[PRIMARY\]", "", Options);
         }
 
-        private static readonly Regex Call = new Regex(@"\b(dbo\.f_split|CONVERT|DATEADD|LEN|MONTH|DAY|YEAR|SUBSTRING|ISNULL|GETDATE|SCOPE_IDENTITY)\s*\(", Options);
+        private static readonly Regex Call = new Regex(@"\b(dbo\.f_split|CONVERT|DATEADD|LEN|MONTH|DAY|YEAR|SUBSTRING|SCOPE_IDENTITY)\s*\(", Options);
 
         private static string RewriteCalls(string text)
         {
@@ -90,12 +90,9 @@ namespace System.Data.SqlClient
                         return $"time({args[1]})";
                     if (type.Contains("char"))
                         return $"CAST({args[1]} AS TEXT)";
-                    if (type.StartsWith("datetime"))
-                        return $"datetime({args[1]})";
                     return $"CAST({args[1]} AS {args[0]})";
                 case "DATEADD":
-                    var unit = args[0].Trim().ToLowerInvariant();
-                    var units = unit.StartsWith("mi") || unit == "n" ? "minutes" : unit.StartsWith("h") ? "hours" : unit.StartsWith("m") ? "months" : unit.StartsWith("y") ? "years" : "days";
+                    var units = args[0].Trim().Equals("MINUTE", StringComparison.OrdinalIgnoreCase) ? "minutes" : "days";
                     return $"datetime({args[2]}, ({args[1]}) || ' {units}')";
                 case "LEN":
                     return $"length(rtrim({args[0]}))";
@@ -107,10 +104,6 @@ namespace System.Data.SqlClient
                     return $"CAST(strftime('%Y', {args[0]}) AS INTEGER)";
                 case "SUBSTRING":
                     return $"substr({string.Join(",", args)})";
-                case "ISNULL":
-                    return $"ifnull({string.Join(",", args)})";
-                case "GETDATE":
-                    return "datetime('now', 'localtime')";
                 case "SCOPE_IDENTITY":
                     return "last_insert_rowid()";
                 default: // dbo.f_split(list, separator): the items of the list, as rows of val
