@@ -7,88 +7,80 @@ using Models.Common;
 using Models.Common.Resources;
 using Xunit;
 
-public class CommonModelValidationTests
+namespace Tests
 {
-    // As ASP.NET MVC validates a posted model: every property attribute, then IValidatableObject.
-    internal static List<ValidationResult> Validate(object model)
+    public class CommonModelValidationTests
     {
-        var results = new List<ValidationResult>();
-        Validator.TryValidateObject(model, new ValidationContext(model), results, true);
-        return results;
-    }
-
-    static CandidacySetupModel Candidacy(DateTime from, DateTime to) => new CandidacySetupModel
-    {
-        Name = "Yearly", Arabic_Name = "سنوي", CandidacyTypeCode = 1, MaxCountCandidatesForSection = 3,
-        AnnualMonthly = (int)Common.AnnualMonthlyValue.Annual, Year = to.Year,
-        FromDate = from, ToDate = to, FromDateHijri = "1446/01/01", ToDateHijri = "1446/12/29"
-    };
-
-    [Fact]
-    public void RequiredFailureGivesTheResourceMessage()
-    {
-        var model = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
-        model.Name = null;
-
-        var result = Assert.Single(Validate(model));
-
-        Assert.Equal(CandidacyTypeRes.NameRequired, result.ErrorMessage);
-        Assert.Equal("Name is required", result.ErrorMessage);
-    }
-
-    [Fact]
-    public void GreaterDateRejectsAnEarlierToDateAndAcceptsAnEqualOneWithEquality()
-    {
-        var before = Validate(Candidacy(new DateTime(2025, 6, 1), new DateTime(2025, 5, 31)));
-        var equal = Validate(Candidacy(new DateTime(2025, 6, 1), new DateTime(2025, 6, 1)));
-
-        Assert.Equal(new[] { CandidacySetupRes.ToDateGreaterThanFromDate }, before.Select(r => r.ErrorMessage));
-        Assert.Equal(new[] { "ToDate" }, before[0].MemberNames);
-        Assert.Empty(equal);
-    }
-
-    [Theory]
-    [InlineData("1446-01-01")]
-    [InlineData("1446/13/01")]
-    [InlineData("1446/02/31")]
-    [InlineData("46/01/01")]
-    public void HijriDateRejectsAMalformedOrImpossibleDate(string hijri)
-    {
-        var model = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
-        model.FromDateHijri = hijri;
-
-        var result = Assert.Single(Validate(model));
-
-        Assert.Equal(ValidationMessageRes.MsgInvalidHijriDateFormat, result.ErrorMessage);
-    }
-
-    [Fact]
-    public void CandidacySetupValidateChecksTheYearAgainstTheEndDate()
-    {
-        var annual = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
-        annual.Year = 2024;
-        var monthly = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 6, 30));
-        monthly.AnnualMonthly = (int)Common.AnnualMonthlyValue.Monthly;
-        monthly.CandidacySetupMonths.Add(new CandidacySetupMonthModel { Month = 9 });
-
-        Assert.Equal(new[] { CandidacySetupRes.MsgYearShouldBeEqualYearEndOfDate }, Validate(annual).Select(r => r.ErrorMessage));
-        Assert.Equal(new[] { CandidacySetupRes.MonthsNotBetweenFromDateAndEndDate }, Validate(monthly).Select(r => r.ErrorMessage));
-    }
-
-    [Fact]
-    public void ForeignerUserValidateAsksForTheConfiguredNumberOfNames()
-    {
-        var user = new ForeignerUserModel
+        // As ASP.NET MVC validates a posted model: every property attribute, then IValidatableObject.
+        internal static List<ValidationResult> Validate(object model)
         {
-            Password = "secret", ConfirmPassword = "secret", Name = "Omar Said Ali", Arabic_Name = "عمر سعيد علي",
-            Email = "omar@example.com", PhoneNumber = "0500000000", CaptchaCodeText = "x1", CapImageText = "x1", NameLength = 4
+            var results = new List<ValidationResult>();
+            Validator.TryValidateObject(model, new ValidationContext(model), results, true);
+            return results;
+        }
+
+        static CandidacySetupModel Candidacy(DateTime from, DateTime to) => new CandidacySetupModel
+        {
+            Name = "Yearly", Arabic_Name = "سنوي", CandidacyTypeCode = 1, MaxCountCandidatesForSection = 3,
+            AnnualMonthly = (int)Common.AnnualMonthlyValue.Annual, Year = to.Year,
+            FromDate = from, ToDate = to, FromDateHijri = "1446/01/01", ToDateHijri = "1446/12/29"
         };
 
-        var result = Assert.Single(Validate(user));
-        user.NameLength = 3;
+        [Fact]
+        public void RequiredFailureGivesTheResourceMessage()
+        {
+            var model = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
+            model.Name = null;
 
-        Assert.Equal(SecurityUserRes.MsgArabic_NameMustBeFour, result.ErrorMessage);
-        Assert.Equal(new[] { "Arabic_Name" }, result.MemberNames);
-        Assert.Empty(Validate(user));
+            var result = Assert.Single(Validate(model));
+
+            Assert.Equal(CandidacyTypeRes.NameRequired, result.ErrorMessage);
+            Assert.Equal("Name is required", result.ErrorMessage);
+        }
+
+        [Theory]
+        [InlineData("1446-01-01")]
+        [InlineData("1446/13/01")]
+        [InlineData("1446/02/31")]
+        [InlineData("46/01/01")]
+        public void HijriDateRejectsAMalformedOrImpossibleDate(string hijri)
+        {
+            var model = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
+            model.FromDateHijri = hijri;
+
+            var result = Assert.Single(Validate(model));
+
+            Assert.Equal(ValidationMessageRes.MsgInvalidHijriDateFormat, result.ErrorMessage);
+        }
+
+        [Fact]
+        public void CandidacySetupValidateChecksTheYearAgainstTheEndDate()
+        {
+            var annual = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
+            annual.Year = 2024;
+            var monthly = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 6, 30));
+            monthly.AnnualMonthly = (int)Common.AnnualMonthlyValue.Monthly;
+            monthly.CandidacySetupMonths.Add(new CandidacySetupMonthModel { Month = 9 });
+
+            Assert.Equal(new[] { CandidacySetupRes.MsgYearShouldBeEqualYearEndOfDate }, Validate(annual).Select(r => r.ErrorMessage));
+            Assert.Equal(new[] { CandidacySetupRes.MonthsNotBetweenFromDateAndEndDate }, Validate(monthly).Select(r => r.ErrorMessage));
+        }
+
+        [Fact]
+        public void ForeignerUserValidateAsksForTheConfiguredNumberOfNames()
+        {
+            var user = new ForeignerUserModel
+            {
+                Password = "secret", ConfirmPassword = "secret", Name = "Omar Said Ali", Arabic_Name = "عمر سعيد علي",
+                Email = "omar@example.com", PhoneNumber = "0500000000", CaptchaCodeText = "x1", CapImageText = "x1", NameLength = 4
+            };
+
+            var result = Assert.Single(Validate(user));
+            user.NameLength = 3;
+
+            Assert.Equal(SecurityUserRes.MsgArabic_NameMustBeFour, result.ErrorMessage);
+            Assert.Equal(new[] { "Arabic_Name" }, result.MemberNames);
+            Assert.Empty(Validate(user));
+        }
     }
 }

@@ -5,31 +5,34 @@ using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 
-/// <summary>Firebase Cloud Messaging as the tests' settings name it: a listener on this machine that keeps the requests.</summary>
-internal sealed class FirebaseListener : IDisposable
+namespace Tests
 {
-    private readonly HttpListener _listener = new HttpListener();
-
-    public FirebaseListener()
+    /// <summary>Firebase Cloud Messaging as the tests' settings name it: a listener on this machine that keeps the requests.</summary>
+    internal sealed class FirebaseListener : IDisposable
     {
-        _listener.Prefixes.Add("http://localhost:18765/fcm/");
-        _listener.Start();
-        Task.Run(async () =>
+        private readonly HttpListener _listener = new HttpListener();
+
+        public FirebaseListener()
         {
-            while (_listener.IsListening)
+            _listener.Prefixes.Add("http://localhost:18765/fcm/");
+            _listener.Start();
+            Task.Run(async () =>
             {
-                HttpListenerContext context;
-                try { context = await _listener.GetContextAsync(); } catch (Exception) { return; }
-                using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    Requests.Enqueue(context.Request.Headers["Authorization"] + " " + reader.ReadToEnd());
-                var answer = Encoding.UTF8.GetBytes("{\"success\":1}");
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
-        });
+                while (_listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = await _listener.GetContextAsync(); } catch (Exception) { return; }
+                    using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                        Requests.Enqueue(context.Request.Headers["Authorization"] + " " + reader.ReadToEnd());
+                    var answer = Encoding.UTF8.GetBytes("{\"success\":1}");
+                    context.Response.OutputStream.Write(answer, 0, answer.Length);
+                    context.Response.Close();
+                }
+            });
+        }
+
+        public ConcurrentQueue<string> Requests { get; } = new ConcurrentQueue<string>();
+
+        public void Dispose() => _listener.Close();
     }
-
-    public ConcurrentQueue<string> Requests { get; } = new ConcurrentQueue<string>();
-
-    public void Dispose() => _listener.Close();
 }

@@ -3,13 +3,16 @@ using System.Configuration;
 using System.IO;
 using SharedKernel;
 
-/// <summary>A new, empty stand-in database for a test.</summary>
-internal static class TestDatabase
+namespace Tests
 {
-    public static string Fresh(string catalog)
+    /// <summary>A new, empty stand-in database for a test.</summary>
+    internal static class TestDatabase
     {
-        var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["SqlServerStandIn.Folder"]);
-        File.Delete(Path.Combine(folder, catalog + ".db"));
-        return ConnectionStringData.GetConnectionString(null, "local", catalog);
+        public static string Fresh(string catalog)
+        {
+            var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["SqlServerStandIn.Folder"]);
+            File.Delete(Path.Combine(folder, catalog + ".db"));
+            return ConnectionStringData.GetConnectionString(null, "local", catalog);
+        }
     }
 }

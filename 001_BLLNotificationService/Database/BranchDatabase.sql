@@ -1,6 +1,6 @@
 -- A branch database (also a payroll database): the tables and columns that the notification service reads
 -- and writes, the tables of the NotificationEntities model, and the notification kinds and receiver types.
--- The attendance of a month stands in its own table TimeAttendYYYYMM; TimeAttend202503 is the month of the samples.
+-- The attendance of a month stands in its own table TimeAttendYYYYMM, which is made with that month's data.
 
 CREATE TABLE [dbo].[Employees](
     [EmployeeCode] [int] NOT NULL,
@@ -684,18 +684,6 @@ CREATE TABLE [dbo].[ShiftsTypes](
     CONSTRAINT [PK_ShiftsTypes] PRIMARY KEY CLUSTERED ([ShiftCode] ASC)
 );
 
-CREATE TABLE [dbo].[TimeAttend202503](
-    [EmployeeCode] [int] NOT NULL,
-    [Date] [datetime] NOT NULL,
-    [ShiftCode] [int] NULL,
-    [AcTimeIn] [nvarchar](8) NULL,
-    [AcTimeOut] [nvarchar](8) NULL,
-    [VacationCode] [tinyint] NULL,
-    [ComeLateMinutes] [int] NULL,
-    [ShortMinutes] [float] NULL,
-    CONSTRAINT [PK_TimeAttend202503] PRIMARY KEY CLUSTERED ([EmployeeCode] ASC, [Date] ASC)
-);
-
 CREATE TABLE [dbo].[TimePermissionsTypes](
     [TimePermissionCode] [int] NOT NULL,
     [Name] [nvarchar](150) NULL,
@@ -796,7 +784,8 @@ VALUES
 (25, N'Retirement', N'التقاعد', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1),
 (26, N'AnniversaryEmployeeJoinFacility', N'ذكرى الالتحاق بالمنشأة', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1),
 (27, N'VactionDue', N'استحقاق الإجازة', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1),
-(28, N'SalaryApproval', N'اعتماد الرواتب', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1);
+(28, N'SalaryApproval', N'اعتماد الرواتب', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1),
+(29, N'OvertimeWithReason', N'العمل الإضافي مع السبب', 1, 6, 1, 1, 0, 1, 25, 0, 0, 0, 0, 0, 0, 0, 1);
 
 -- The receiver types (Models.NotificationService.Lookups: UserType 1-2, SentToTypes 3-9).
 INSERT INTO [dbo].[NotificationUserType] ([NotificationUserTypeCode], [Name], [Arabic_Name])

@@ -44,7 +44,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 else if (line.StartsWith("Formula ", StringComparison.Ordinal) && line.Contains("="))
                 {
                     var equals = line.IndexOf('=');
-                    DataDefinition.FormulaFields.Add(new FormulaFieldDefinition(line.Substring(8, equals - 8).Trim(), line.Substring(equals + 1).Trim()));
+                    report.DataDefinition.FormulaFields.Add(new FormulaFieldDefinition(line.Substring(8, equals - 8).Trim(), line.Substring(equals + 1).Trim()));
                 }
             }
         }

@@ -20,6 +20,17 @@ VALUES
 (101, N'Noura Saleh', N'نورة صالح', 'noura@acme.example', NULL, 'S1', 'D1', 1, 0, NULL, NULL, '2009-01-01 00:00:00', NULL, NULL);
 INSERT INTO [dbo].[EmployeesExtend] ([EmployeeExtendCode], [ManagerCode]) VALUES (1, 100), (2, 100), (3, 100), (4, 100), (5, 100), (6, 100), (7, 100);
 INSERT INTO [dbo].[HealthCard] ([EmployeeCode], [ExpireDate]) VALUES (3, '2025-03-10 00:00:00');
+CREATE TABLE [dbo].[TimeAttend202503](
+    [EmployeeCode] [int] NOT NULL,
+    [Date] [datetime] NOT NULL,
+    [ShiftCode] [int] NULL,
+    [AcTimeIn] [nvarchar](8) NULL,
+    [AcTimeOut] [nvarchar](8) NULL,
+    [VacationCode] [tinyint] NULL,
+    [ComeLateMinutes] [int] NULL,
+    [ShortMinutes] [float] NULL,
+    CONSTRAINT [PK_TimeAttend202503] PRIMARY KEY CLUSTERED ([EmployeeCode] ASC, [Date] ASC)
+);
 INSERT INTO [dbo].[TimeAttend202503] ([EmployeeCode], [Date], [ShiftCode], [AcTimeIn], [AcTimeOut], [ComeLateMinutes], [ShortMinutes]) VALUES
 (3, '2025-03-10 00:00:00', 1, '08:25', '17:00', 25, 0),
 (4, '2025-03-10 00:00:00', 1, NULL, '17:02', 0, 0);

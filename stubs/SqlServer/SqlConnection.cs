@@ -45,6 +45,8 @@ namespace System.Data.SqlClient
 
         public override ConnectionState State => Inner?.State ?? ConnectionState.Closed;
 
+        protected override DbProviderFactory DbProviderFactory => SqlClientFactory.Instance;
+
         public static string Folder
         {
             get
@@ -76,6 +78,7 @@ namespace System.Data.SqlClient
                 if (isNew)
                     RunScripts(ConfigurationManager.AppSettings["SqlServerStandIn:" + catalog]);
             }
+            OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
         }
 
         private void RunScripts(string scripts)
@@ -98,7 +101,10 @@ namespace System.Data.SqlClient
 
         public override void Close()
         {
-            Inner?.Close();
+            if (State == ConnectionState.Closed)
+                return;
+            Inner.Close();
+            OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
         }
 
         protected override void Dispose(bool disposing)

@@ -28,6 +28,7 @@ namespace System.Data.SqlClient
             text = Regex.Replace(text, @"@(\w+)", m => "@" + m.Groups[1].Value.ToLowerInvariant());
             text = Regex.Replace(text, @"(\[dbo\]|\bdbo)\.(?!f_split\b)", "", Options);
             text = RewriteCalls(text);
+            text = Regex.Replace(text, @"\bAS\s+(n?varchar)\s*\(\s*max\s*\)", "AS $1", Options);
 
             // String concatenation: '+' beside a string literal.
             text = Regex.Replace(text, @"\+(?=\s*\u0002)", "||");

@@ -588,7 +588,7 @@ namespace BLL.NotificationService
                             {
                                 using (IDbConnection db = new System.Data.SqlClient.SqlConnection(GetConnectionStringByConfig()))
                                 {
-                                    db.Execute(" update Closing set NotifIsSent=1", new { date = currentDate });
+                                    db.Execute(" update Closing set NotifIsSent=1 where CONVERT(DATE, CloseDate) = @date", new { date = currentDate });
                                 }
                             }
                         }

@@ -449,7 +449,7 @@ namespace Models.Base
         DepartmentalChange = DepartmentalChanges,
         ContractRenewal = ContractExpirationService,
         Payslip = PaySlip,
-        Salaryapproval = 420,
+        Salaryapproval = 512,
         PermissionRequestSendRefuseNotificationAfterEnd = 421,
         OverTimeRequestSendRefuseNotificationAfterEnd = 422,
         AirTicketRequestSendRefuseNotificationAfterEnd = 423,
