@@ -850,5 +850,14 @@ namespace Models.Personal.Resources {
                 return ResourceManager.GetString("UserNameLabel", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Year.
+        /// </summary>
+        public static string Year {
+            get {
+                return ResourceManager.GetString("Year", resourceCulture);
+            }
+        }
     }
 }
