@@ -58,13 +58,20 @@ namespace Tests
         public void AttendanceOfADayAfterTheMonthStartIsReadFromTheNextMonthsTable()
         {
             _branch.Run("UPDATE ConfigParameter SET ConfigValue = '21' WHERE ConfigKey = 'WFStartPeriodTransaction'");
-            _branch.Run("INSERT INTO TimeAttend202503 (EmployeeCode, Date, ShiftCode, AcTimeIn, AcTimeOut, ComeLateMinutes) VALUES (1, '2025-02-25 00:00:00', 1, '08:45', '17:00', 45)");
+            _branch.Run("INSERT INTO ShiftsTypes (ShiftCode, ShiftTimeFrom, ShiftTimeTo, IgnoreLateTimeIfLessThan) VALUES (1, '08:00:00', '17:00:00', 0)");
+            _branch.Run("INSERT INTO TimeAttend202503 (EmployeeCode, Date, ShiftCode, AcTimeIn, AcTimeOut, ComeLateMinutes) VALUES " +
+                        "(1, '2025-02-25 00:00:00', 1, '08:45', '17:00', 45), (1, '2025-02-21 00:00:00', 1, '08:00', NULL, 0)");
             _branch.Activate(EmailTemplateTypes.ComeLate, EmployeeBody + "@Model.MinutesCount minutes</p>", null, (1, 1, null));
+            _branch.Activate(EmailTemplateTypes.MissingSignOut, EmployeeBody + "missing on @Model.MissingSignDate</p>", null, (1, 1, null));
+            var repository = _branch.Repository();
 
-            _branch.Repository().ComeLate(new DateTime(2025, 2, 25, 12, 0, 0));
+            repository.ComeLate(new DateTime(2025, 2, 25, 12, 0, 0));
+            repository.MissingSignOut(new DateTime(2025, 2, 21, 18, 0, 0));
 
-            Assert.True(Assert.Single(_branch.Flags(1)).IsSent);
-            Assert.Contains("45 minutes", Assert.Single(_branch.Smtp.WaitFor(1)).Html);
+            Assert.All(_branch.Flags(2), f => Assert.True(f.IsSent, f.ErrorReason));
+            _branch.Smtp.WaitFor(2);
+            Assert.Contains("45 minutes", MailOf(EmailTemplateTypes.ComeLate).Html);
+            Assert.Contains("missing on 2025-02-21", MailOf(EmailTemplateTypes.MissingSignOut).Html);
         }
 
         [Fact]

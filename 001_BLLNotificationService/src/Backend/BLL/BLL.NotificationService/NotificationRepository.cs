@@ -142,7 +142,7 @@ namespace BLL.NotificationService
                 timing = timing * 60;
             }
             int startDay = commonRepository.GetStartDay();
-            DateTime strDate = checkDate.AddDays(-1);
+            DateTime strDate = checkDate;
             if (strDate.Day >= startDay)
             {
                 if (startDay != 1)
@@ -597,12 +597,12 @@ namespace BLL.NotificationService
                         if (emailTemplateType.IsSendWhatsAppNotifications)
                         {
                             //WhatsApp message
-                            toUsersMobiles.ForEach(async (mob) =>
+                            foreach (var mob in toUsersMobiles)
                             {
 
                                 var response = await commonRepository.SendWhatsAppMessage(whatsAppInstanceID, whatsAppToken, mob, HTMLStripper(notificationBodyArBuilder));
                                 sendWhatsApp = response.ToLower().Contains("message\":\"ok");
-                            });
+                            }
                         }
 
                         if (emailTemplateType.IsSendRealTimeMobileNotifications)
@@ -1030,12 +1030,12 @@ namespace BLL.NotificationService
                             if (emailTemplateType.IsSendWhatsAppNotifications)
                             {
                                 //WhatsApp message
-                                toUsersMobiles.ForEach(async (mob) =>
+                                foreach (var mob in toUsersMobiles)
                                 {
 
                                     var response = await commonRepository.SendWhatsAppMessage(whatsAppInstanceID, whatsAppToken, mob, HTMLStripper(notificationBodyArBuilder));
                                     sendWhatsApp = response.ToLower().Contains("message\":\"ok");
-                                });
+                                }
                             }
 
                             if (emailTemplateType.IsSendRealTimeMobileNotifications)
