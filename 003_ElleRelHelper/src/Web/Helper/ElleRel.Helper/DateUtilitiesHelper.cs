@@ -79,7 +79,7 @@ namespace ElleRel.Helper
                     int day = Convert.ToInt32(hijridate.Substring(lastSlash + 1));
 
                     CultureInfo arSA = new CultureInfo("ar-sa");
-                    DateTime dt = new System.DateTime(year, month, day, arSA.Calendar);
+                    DateTime dt = new System.DateTime(year, month, day, Array.Find(arSA.OptionalCalendars, c => c is HijriCalendar) ?? new UmAlQuraCalendar());
 
                     return ConvertDateCalendar(dt, "G", "en-us", "yyyy-MM-dd", 0);
                 }
