@@ -43,13 +43,13 @@ namespace ElleRel.Helper
                 if (clientCode != 46)
                     return string.Empty;
 
-                var url = $"https://whatsapp.messaging-gateway.example/sms/api?action=send-sms&api_key=YOUR_API_KEY&to={phonNumber}&sms={whatsAppMessage}";
+                var url = $"https://whatsapp.messaging-gateway.example/sms/api?action=send-sms&api_key=YOUR_API_KEY&to={Uri.EscapeDataString(phonNumber ?? string.Empty)}&sms={Uri.EscapeDataString(whatsAppMessage ?? string.Empty)}";
                 HttpClient client = new HttpClient();
                 ServicePointManager.Expect100Continue = true;
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpResponseMessage response = await client.GetAsync(url);
 
-                var output = JsonConvert.SerializeObject(response.Content) + "-{" + response.StatusCode.ToString() + "}-{" + response.ReasonPhrase + "}";
+                var output = await response.Content.ReadAsStringAsync() + "-{" + response.StatusCode.ToString() + "}-{" + response.ReasonPhrase + "}";
 
                 return output;
             }
