@@ -228,7 +228,8 @@ namespace ERPNotificationService
 
         private static void CreateErrorFileAndWritErro(Exception ex, string asyncError)
         {
-
+            try
+            {
             StreamWriter sw;
             var filename = @"\Error\Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
 
@@ -244,6 +245,8 @@ namespace ERPNotificationService
                 sw.Write("\r\n" + ex + asyncError + DateTime.Now + "\r\n");
                 sw.Close();
             }
+            }
+            catch (Exception) { }
         }
         private static void CreateInfoFileAndWritePlayMinute(int intervalType, string asyncPlay, int transferInterval)
         {
