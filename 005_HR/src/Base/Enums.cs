@@ -105,7 +105,7 @@ namespace Models.Base
         TransferRequestSignature = 336,
 
         NewJobRequest = 237,
-        NewJobRequestSignature = 338,
+        NewJobRequestSignature = 238,
 
         MonthlyEffectsRequest = 239,
         MonthlyEffectsRequestSignature = 240,
