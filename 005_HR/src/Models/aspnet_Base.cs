@@ -1051,7 +1051,7 @@ namespace Models.Base
 
         AppraisalSettingView=26074,
         AppraisalSettingAdd=26075,
-        AppraisalSettingEdit=26075,
+        AppraisalSettingEdit=26076,
         AppraisalSettingDelete=26077,
         AppraisalSettingSave = 26078,
 
