@@ -1090,7 +1090,7 @@ namespace Models.Base
         ResidenceRequestSignatureView=3588,
         ResidenceRequestSignatureEdit=3589,
         ResidenceRequestSignatureSave=3590,
-        ResidenceRequestViewEmployeeHistory=3491,
+        ResidenceRequestViewEmployeeHistory=3591,
         ResidenceRequestSignatureMultipleSave=3592,
         ResidenceRequestSignatureInverse=3593,
         ResidenceRequestChooseAllRequests=3594,
