@@ -54,16 +54,20 @@ namespace Tests
         }
 
         [Fact]
-        public void CandidacySetupValidateChecksTheYearAgainstTheEndDate()
+        public void CandidacySetupValidateChecksTheYearAndMonthsAgainstThePeriod()
         {
             var annual = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
             annual.Year = 2024;
             var monthly = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 6, 30));
             monthly.AnnualMonthly = (int)Common.AnnualMonthlyValue.Monthly;
             monthly.CandidacySetupMonths.Add(new CandidacySetupMonthModel { Month = 9 });
+            var beforeStart = Candidacy(new DateTime(2025, 4, 1), new DateTime(2025, 6, 30));
+            beforeStart.AnnualMonthly = (int)Common.AnnualMonthlyValue.Monthly;
+            beforeStart.CandidacySetupMonths.Add(new CandidacySetupMonthModel { Month = 2 });
 
             Assert.Equal(new[] { CandidacySetupRes.MsgYearShouldBeEqualYearEndOfDate }, Validate(annual).Select(r => r.ErrorMessage));
             Assert.Equal(new[] { CandidacySetupRes.MonthsNotBetweenFromDateAndEndDate }, Validate(monthly).Select(r => r.ErrorMessage));
+            Assert.Equal(new[] { CandidacySetupRes.MonthsNotBetweenFromDateAndEndDate }, Validate(beforeStart).Select(r => r.ErrorMessage));
         }
 
         [Fact]

@@ -84,6 +84,8 @@ namespace Models.Common
                 List<int> monthList = CandidacySetupMonths.Select(p => p.Month).ToList<int>();
                 int toMonth = ToDate.Value.Month;
                 int toYear = ToDate.Value.Year;
+                int fromMonth = FromDate.Value.Month;
+                int fromYear = FromDate.Value.Year;
 
                 if (Year >= toYear)
                 {
@@ -96,6 +98,17 @@ namespace Models.Common
                     }
                 }
               
+                if (Year <= fromYear)
+                {
+                    foreach (int month in monthList)
+                    {
+                        if (Year < fromYear || month < fromMonth)
+                        {
+                            yield return new ValidationResult(Resources.CandidacySetupRes.MonthsNotBetweenFromDateAndEndDate, new[] { "AnnualMonthly" });
+                        }
+                    }
+                }
+
                 if (Year > toYear)
                 {
                     yield return new ValidationResult(Resources.CandidacySetupRes.MsgYearShouldBeLethThanOrEqualYearEndOfDate);
