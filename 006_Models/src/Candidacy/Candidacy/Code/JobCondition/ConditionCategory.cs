@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Models.Common
 {
     [Table("ConditionCategory", Schema = "dbo")]
-    [PrimaryKey("ConditionCode")]
+    [PrimaryKey("ConditioncategoryCode")]
     public class ConditionCategoryModel : IAuditModel
     {
         public int? ConditioncategoryCode { get; set; }
