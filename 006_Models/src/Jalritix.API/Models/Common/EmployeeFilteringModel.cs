@@ -80,7 +80,7 @@ namespace Models.Common
             get
             {
                 if(LocationCodes == null) return null;
-                return LocationCodes.Split(',').Select(byte.Parse).ToList();
+                return LocationCodes.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(byte.Parse).ToList();
             }
             set
             {
@@ -145,7 +145,7 @@ namespace Models.Common
             get
             {
                 if(LevelCodes == null) return null;
-                return LevelCodes.Split(',').Select(byte.Parse).ToList();
+                return LevelCodes.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(byte.Parse).ToList();
             }
             set
             {
