@@ -20,7 +20,7 @@ namespace Models.Personal
                 DateTimeFormatInfo dtfi = new CultureInfo("ar-eg", false).DateTimeFormat;
                 dtfi.Calendar = new GregorianCalendar();
                 dtfi.ShortDatePattern = "yyyy-MM-dd";
-                return DateTime.Parse(DateTime.Parse(DateTimeRecord).ToString("yyyy-MM-dd"));
+                return DateTime.Parse(DateTime.Parse(DateTimeRecord, dtfi).ToString("yyyy-MM-dd", dtfi), dtfi);
 
             }
             set { }
@@ -31,7 +31,7 @@ namespace Models.Personal
         {
             get
             {
-                return DateTime.Parse(DateTimeRecord).ToString("HH:mm:ss");
+                return DateTime.Parse(DateTimeRecord, new CultureInfo("ar-eg", false).DateTimeFormat).ToString("HH:mm:ss");
             }
             set { }
         }
