@@ -78,7 +78,11 @@ namespace Models.Personal
         {
             get
             {
-                return DateTime.Now.Year - (BirthDate?.Year ?? DateTime.Now.Year);
+                if (BirthDate == null) return 0;
+                DateTime today = DateTime.Today;
+                int age = today.Year - BirthDate.Value.Year;
+                if (BirthDate.Value.Date > today.AddYears(-age)) age--;
+                return age;
             }
         }
         public Nullable<bool> Sex { get; set; }
