@@ -1,5 +1,5 @@
 -- Sample rows of the main branch database for the README's start (run by the SQL Server stand-in after
--- 001_BLLNotificationService/Database/BranchDatabase.sql). Everything falls due on 2025-03-10, the service's
+-- BLL.NotificationService/Database/BranchDatabase.sql). Everything falls due on 2025-03-10, the service's
 -- StartDateTime; mails go to the SMTP server on localhost:2525.
 INSERT INTO [dbo].[ConfigParameter] ([ConfigKey], [ConfigValue]) VALUES ('WFStartPeriodTransaction', '1'), ('ReadTimeAttandancePayRoll', 'false'), ('SendPermmissionExceedByDay', 'true');
 INSERT INTO [dbo].[Departments] ([DepartmentCode], [Name], [Arabic_Name], [ManagerCode]) VALUES ('D1', N'Commercial', N'التجارية', 101);

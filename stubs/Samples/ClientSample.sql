@@ -1,5 +1,5 @@
 -- Sample rows of the client database for the README's start (run by the SQL Server stand-in after
--- 008_C/Database/ClientDatabase.sql): client 46 with two branches, the first flagged NotificationService.
+-- VelmeDor/Database/ClientDatabase.sql): client 46 with two branches, the first flagged NotificationService.
 INSERT INTO [dbo].[Clients] ([ClientCode], [ClientName], [ClientNameAr], [LicenseByClient]) VALUES (46, N'Acme Trading', N'أكمي للتجارة', 0);
 
 INSERT INTO [dbo].[Branches] ([ClientCode], [BranchCode], [Name], [NameAr], [ServerName], [DatabaseName], [LogDatabaseName], [PayrollServerName], [PayrollDataBaseName],
