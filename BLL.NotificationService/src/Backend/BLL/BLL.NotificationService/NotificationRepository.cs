@@ -96,8 +96,8 @@ namespace BLL.NotificationService
         public void MissingSignIn(DateTime checkDate)
         {
             var templateType = commonRepository.GeTemplateType((int)EmailTemplateTypes.MissingSignIn);
-            int timing = templateType.NotificationTiming == 5 ? templateType.Duration : 0;
-            if (templateType.DurationType == 2)
+            int timing = templateType.NotificationTiming == (int)TemplateTypeNotificationTimming.AfterEvent ? templateType.Duration : 0;
+            if (templateType.DurationType == (int)EmailTemplateDurationTypes.Hour)
             {
                 timing = timing * 60;
             }
@@ -136,8 +136,8 @@ namespace BLL.NotificationService
         public void MissingSignOut(DateTime checkDate)
         {
             var templateType = commonRepository.GeTemplateType((int)EmailTemplateTypes.MissingSignOut);
-            int timing = templateType.NotificationTiming == 5 ? templateType.Duration : 0;
-            if (templateType.DurationType == 2)
+            int timing = templateType.NotificationTiming == (int)TemplateTypeNotificationTimming.AfterEvent ? templateType.Duration : 0;
+            if (templateType.DurationType == (int)EmailTemplateDurationTypes.Hour)
             {
                 timing = timing * 60;
             }
@@ -177,8 +177,8 @@ namespace BLL.NotificationService
         public void ComeLate(DateTime checkDate)
         {
             var templateType = commonRepository.GeTemplateType((int)EmailTemplateTypes.ComeLate);
-            int timing = templateType.NotificationTiming == 5 ? templateType.Duration : 0;
-            if (templateType.DurationType == 2)
+            int timing = templateType.NotificationTiming == (int)TemplateTypeNotificationTimming.AfterEvent ? templateType.Duration : 0;
+            if (templateType.DurationType == (int)EmailTemplateDurationTypes.Hour)
                 timing = timing * 60;
             int startDay = commonRepository.GetStartDay();
             DateTime strDate = checkDate;
@@ -214,8 +214,8 @@ namespace BLL.NotificationService
         public void LeaveEarly(DateTime checkDate)
         {
             var templateType = commonRepository.GeTemplateType((int)EmailTemplateTypes.LeaveEarly);
-            int timing = templateType.NotificationTiming == 5 ? templateType.Duration : 0;
-            if (templateType.DurationType == 2)
+            int timing = templateType.NotificationTiming == (int)TemplateTypeNotificationTimming.AfterEvent ? templateType.Duration : 0;
+            if (templateType.DurationType == (int)EmailTemplateDurationTypes.Hour)
                 timing = timing * 60;
             int startDay = commonRepository.GetStartDay();
             DateTime strDate = checkDate;
