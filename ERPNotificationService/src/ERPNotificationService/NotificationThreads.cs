@@ -230,21 +230,21 @@ namespace ERPNotificationService
         {
             try
             {
-            StreamWriter sw;
-            var filename = @"\Error\Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
+                StreamWriter sw;
+                var filename = @"\Error\Error" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
 
-            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + filename))
-            {
-                sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + filename);
-                sw.Write("\r\n" + ex + asyncError + DateTime.Now + "\r\n");
-                sw.Close();
-            }
-            else
-            {
-                sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + filename, true);
-                sw.Write("\r\n" + ex + asyncError + DateTime.Now + "\r\n");
-                sw.Close();
-            }
+                if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + filename))
+                {
+                    sw = File.CreateText(AppDomain.CurrentDomain.BaseDirectory + filename);
+                    sw.Write("\r\n" + ex + asyncError + DateTime.Now + "\r\n");
+                    sw.Close();
+                }
+                else
+                {
+                    sw = new StreamWriter(AppDomain.CurrentDomain.BaseDirectory + filename, true);
+                    sw.Write("\r\n" + ex + asyncError + DateTime.Now + "\r\n");
+                    sw.Close();
+                }
             }
             catch (Exception) { }
         }
