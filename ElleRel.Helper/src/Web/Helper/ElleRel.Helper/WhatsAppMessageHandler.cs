@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using RestSharp;
 using System;
 using System.Net;
