@@ -6,6 +6,9 @@ namespace ElleRel.Helper
 {
     public class DateUtilitiesHelper
     {
+        /// <summary>The culture's tabular Hijri calendar, or Umm al-Qura where the culture has none (Mono's ar-SA); both ways of the conversion take it.</summary>
+        private static Calendar HijriCalendarOf(CultureInfo culture) => Array.Find(culture.OptionalCalendars, c => c is HijriCalendar) ?? new UmAlQuraCalendar();
+
         public static string ConvertDateCalendar(System.DateTime dateTime, string calendar, string culture, string format, int hijriDateDifference = 0)
         {
             culture = culture.ToLower();
@@ -21,7 +24,7 @@ namespace ElleRel.Helper
             {
                 case "H":
 
-                    dateTimeFormatInfo.Calendar = Array.Find(new CultureInfo(culture).OptionalCalendars, c => c is HijriCalendar) ?? new UmAlQuraCalendar();
+                    dateTimeFormatInfo.Calendar = HijriCalendarOf(new CultureInfo(culture));
                     break;
 
                 case "G":
@@ -79,7 +82,7 @@ namespace ElleRel.Helper
                     int day = Convert.ToInt32(hijridate.Substring(lastSlash + 1));
 
                     CultureInfo arSA = new CultureInfo("ar-sa");
-                    DateTime dt = new System.DateTime(year, month, day, Array.Find(arSA.OptionalCalendars, c => c is HijriCalendar) ?? new UmAlQuraCalendar());
+                    DateTime dt = new System.DateTime(year, month, day, HijriCalendarOf(arSA));
 
                     return ConvertDateCalendar(dt, "G", "en-us", "yyyy-MM-dd", 0);
                 }
