@@ -46,7 +46,7 @@ namespace Tests
                 Call(service, "OnStop");
 
                 Assert.Equal(new[] { 3, 6, 14 }, flags.Select(f => f.NotificationTypeCode).OrderBy(c => c));
-                Assert.Equal(3, branch.Smtp.Mails.Count);
+                Assert.Equal(3, branch.Smtp.WaitFor(3).Count);
                 Assert.Empty(unflagged.Flags(0));
                 Assert.Empty(unflagged.Smtp.Mails);
             }
