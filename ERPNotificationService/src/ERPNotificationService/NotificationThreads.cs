@@ -82,7 +82,7 @@ namespace ERPNotificationService
             }
         }
         public string ReportFullPath => Convert.ToString(ConfigurationManager.AppSettings["ReportPath"]);
-        public string ClientConcetionString => "data source=" + ConfigurationManager.AppSettings["ServerName"] + ";initial catalog=" + ConfigurationManager.AppSettings["Database"] + ";persist security info=True;user id=daltato;password=<password>; MultipleActiveResultSets=True;App=EntityFramework;";
+        public string ClientConcetionString => SharedKernel.ConnectionStringData.GetConnectionString(null, ConfigurationManager.AppSettings["ServerName"], ConfigurationManager.AppSettings["Database"]);
         public static string ERPWebPath => Convert.ToString(ConfigurationManager.AppSettings["ERPWebPath"]);
         public DateTime StartDateTime
         {
