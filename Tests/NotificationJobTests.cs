@@ -93,11 +93,11 @@ namespace Tests
         }
 
         [Fact]
-        public void DepartmentalChangeGoesToTheNewAndTheOldManagers()
+        public void DepartmentalChangeGoesToTheNewAndTheLatestOldManagers()
         {
             _branch.Run("INSERT INTO Positions VALUES ('P1', 'Clerk', N'كاتب'), ('P2', 'Officer', N'موظف أول'); INSERT INTO Levels (LevelCode, Name, Arabic_Name) VALUES (1, 'One', N'الأولى'), (2, 'Two', N'الثانية');");
             _branch.Run("INSERT INTO Promotions (EmployeeCode, PromotionDate, OldSection, NewSection, OldPosition, NewPosition, OldLevel, NewLevel, OldLocation, NewLocation, OldSalary, NewSalary) " +
-                        "VALUES (1, '2025-03-10 00:00:00', 'S0', 'S1', 'P1', 'P2', 1, 2, 2, 1, 5000, 6500)");
+                        "VALUES (1, '2024-01-01 00:00:00', 'S1', 'S0', 'P2', 'P1', 2, 1, 1, 2, 4000, 5000), (1, '2025-03-10 00:00:00', 'S0', 'S1', 'P1', 'P2', 1, 2, 2, 1, 5000, 6500)");
             _branch.Activate(EmailTemplateTypes.DepartmentalChange, EmployeeBody + "@Model.OldSection to @Model.NewSection, @Model.OldPosition to @Model.NewPosition, @Model.OldSalary to @Model.NewSalary on @Model.PromotionDate</p>",
                 "IsSendToOldManager = 1", (1, 1, null), (5, 2, null), (8, 3, null));
 

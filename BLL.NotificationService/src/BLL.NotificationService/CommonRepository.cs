@@ -120,7 +120,7 @@ namespace BLL.NotificationService
             using (IDbConnection db = new SqlConnection(GetConnectionStringByConfig()))
             {
                 int? empVal = 0;
-                var sectionOld = db.Query<string>("SELECT OldSection  from Promotions   where EmployeeCode=@code", new { code = empCode }).FirstOrDefault();
+                var sectionOld = db.Query<string>("SELECT OldSection  from Promotions   where EmployeeCode=@code order by PromotionDate desc, PromotionCode desc", new { code = empCode }).FirstOrDefault();
 
                 switch (userType)
                 {
@@ -135,11 +135,11 @@ namespace BLL.NotificationService
                         empVal = db.Query<int?>("SELECT Divisions.ManagerCode  from Divisions inner join Departments on Departments.DivisionCode=Divisions.DivisionCode inner join Sections on Sections.DepartmentCode=Departments.DepartmentCode  where Sections.SectionCode=@code", new { code = sectionOld }).FirstOrDefault();
                         break;
                     case (int)Lookups.SentToTypes.Location:
-                        string location = db.Query<string>("SELECT OldLocation  from Promotions   where EmployeeCode=@code", new { code = empCode }).FirstOrDefault();
+                        string location = db.Query<string>("SELECT OldLocation  from Promotions   where EmployeeCode=@code order by PromotionDate desc, PromotionCode desc", new { code = empCode }).FirstOrDefault();
                         empVal = db.Query<int?>("SELECT ManagerCode  from Location   where LocationCode=@code", new { code = location }).FirstOrDefault();
                         break;
                     case (int)Lookups.SentToTypes.Project:
-                        string proj = db.Query<string>("SELECT OldProjectCode  from Promotions   where EmployeeCode=@code", new { code = empCode }).FirstOrDefault();
+                        string proj = db.Query<string>("SELECT OldProjectCode  from Promotions   where EmployeeCode=@code order by PromotionDate desc, PromotionCode desc", new { code = empCode }).FirstOrDefault();
                         empVal = db.Query<int?>("SELECT ManagerCode  from Projects   where ProjectCode=@code", new { code = proj }).FirstOrDefault();
                         break;
 
