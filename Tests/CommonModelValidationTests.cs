@@ -43,6 +43,7 @@ namespace Tests
         [InlineData("1446/13/01")]
         [InlineData("1446/02/31")]
         [InlineData("46/01/01")]
+        [InlineData("١٤٤٦/٠١/٠١")]
         public void HijriDateRejectsAMalformedOrImpossibleDate(string hijri)
         {
             var model = Candidacy(new DateTime(2025, 1, 1), new DateTime(2025, 12, 31));
